@@ -1,0 +1,9 @@
+namespace RalreVia.Item
+{
+    /// <summary>
+    /// Internal type with no members.
+    /// </summary>
+    class CrossPlotEntity
+    {
+    }
+}
