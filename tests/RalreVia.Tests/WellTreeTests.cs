@@ -74,5 +74,97 @@ namespace RalreVia.Tests
             Assert.Equal("TD1", td.Name);
             Assert.Equal(NodeType.ForthNode, td.nodeType);
         }
+
+        [Fact]
+        public void WellTreeGivesNullForNoWellsAndThrowsForTextCategory()
+        {
+            Assert.Null(TreeItemUtil.getAllWellListTree(null, 7));
+            Assert.Null(TreeItemUtil.getAllWellListTree(new List<WellInfo>(), 7));
+            var wells = SampleWells();
+            wells[2].WellCategoryId = "开发";
+            Assert.Throws<FormatException>(() => TreeItemUtil.getAllWellListTree(wells, 7));
+        }
+
+        [Fact]
+        public void SingleWellNodeAndUnknownCategoryFolder()
+        {
+            var well = (WellTreeItem)TreeItemUtil.getCurrentWellFileTreeItem(SampleWells()[2], 7);
+            Assert.Equal(21, well.WellID);
+            Assert.Equal(2, well.CategoryId);
+            Assert.Equal(NodeType.SecodNode, well.nodeType);
+            Assert.Equal(0xB7D0, well.ContextMenuId);
+            Assert.Empty(well.Children);
+
+            var folder = (WellTreeItem)TreeItemUtil.getFirstNodeWellTreeFileItem(7);
+            Assert.Equal("未知(1)", folder.Name);
+            Assert.Equal(-1, folder.CategoryId);
+            Assert.Equal(NodeType.FirstNode, folder.nodeType);
+            Assert.Equal(0x0F, folder.ContextMenuId);
+        }
+
+        [Fact]
+        public void WellLookupFindsOnlyTheWellOfThatProjectAndCategory()
+        {
+            var explore = Folder(TreeItemUtil.getAllWellListTree(SampleWells(), 7), 1);
+
+            var found = TreeItemUtil.getWellTreeItem(explore, 12, 7, 1);
+            Assert.Same(explore.Children[1], found);
+            Assert.Null(TreeItemUtil.getWellTreeItem(explore, 99, 7, 1));
+            Assert.Null(TreeItemUtil.getWellTreeItem(explore, 12, 8, 1));
+            Assert.Null(TreeItemUtil.getWellTreeItem(explore, 12, 7, 2));
+            Assert.Null(TreeItemUtil.getWellTreeItem(explore, 0, 7, 1));
+        }
+
+        [Fact]
+        public void FillParentLinksEveryNodeToItsContainer()
+        {
+            var tree = TreeItemUtil.getAllWellListTree(SampleWells(), 7);
+            var all = tree.SelectMany(Descendants).ToList();
+            all.ForEach(x => x.Parent = null);
+
+            tree.ForEach(TreeItemUtil.fillParent);
+
+            Assert.All(tree, x => Assert.Null(x.Parent));
+            foreach (var node in all)
+            {
+                Assert.All(node.Children, child => Assert.Same(node, child.Parent));
+            }
+        }
+
+        [Fact]
+        public void TreeIconsFollowTheNodeKind()
+        {
+            var explore = Folder(TreeItemUtil.getAllWellListTree(SampleWells(), 7), 1);
+
+            TreeItemUtil.fillIconIntoItem(explore);
+
+            var well = explore.Children[0];
+            Assert.EndsWith("/Views/img/folder.png", explore.IconPath.ToString());
+            Assert.EndsWith("/Views/img/well.png", well.IconPath.ToString());
+            Assert.EndsWith("/Views/img/folder.png", well.Children[0].IconPath.ToString());
+            Assert.EndsWith("/Views/img/log.png", well.Children[0].Children[0].IconPath.ToString());
+            Assert.EndsWith("/Views/img/attribute.png", well.Children[1].Children[0].IconPath.ToString());
+            Assert.Equal("pack", well.IconPath.Scheme);
+            Assert.Null(SeisUtil.getImage((IconType)202));
+        }
+
+        [Fact]
+        public void DisposeClearsTheParentOfTheLeaves()
+        {
+            var explore = Folder(TreeItemUtil.getAllWellListTree(SampleWells(), 7), 1);
+            var well = explore.Children[0];
+
+            explore.Dispose();
+
+            Assert.Null(well.Children[0].Children[0].Parent);
+            Assert.Null(well.Children[1].Children[0].Parent);
+            Assert.Null(explore.Children[1].Parent);
+            Assert.Same(explore, well.Parent);
+        }
+
+        internal static IEnumerable<TreeItem> Descendants(TreeItem node)
+        {
+            return new[] { node }.Concat(node.Children.SelectMany(Descendants));
+        }
     }
 }
