@@ -27,7 +27,7 @@ namespace RalreVia.Util
             {
                 dic.Add(itemType, action);
             }
-            return action;
+            return dic[itemType];
         }
         /// <summary>
         /// 添加相应的处理方法

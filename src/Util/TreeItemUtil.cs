@@ -318,8 +318,7 @@ namespace RalreVia.Util
                 }
                 else if (itemType.Equals("SegYTreeItem"))
                 {//Segy文件开头
-                    // Segy nodes map to SPSFolder, the same kind as SPS nodes.
-                    return RefreshItemType.SPSFolder;
+                    return RefreshItemType.SegYFolder;
                 }
             }
             else if (nodeType == NodeType.ThirdNode)

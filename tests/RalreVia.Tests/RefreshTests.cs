@@ -10,7 +10,7 @@ namespace RalreVia.Tests
         [InlineData("WellTreeItem", NodeType.FirstNode, RefreshItemType.WellCategoryFolder)]
         [InlineData("SeisTreeItem", NodeType.FirstNode, RefreshItemType.SeismicFolder)]
         [InlineData("SPSTreeItem", NodeType.SecodNode, RefreshItemType.SPSFolder)]
-        [InlineData("SegYTreeItem", NodeType.SecodNode, RefreshItemType.SPSFolder)]
+        [InlineData("SegYTreeItem", NodeType.SecodNode, RefreshItemType.SegYFolder)]
         [InlineData("SPSTreeItem", NodeType.ThirdNode, RefreshItemType.LogCurveFolder)]
         [InlineData("SegYTreeItem", NodeType.ThirdNode, RefreshItemType.LogCurveFolder)]
         [InlineData("SPSTreeItem", NodeType.ForthNode, RefreshItemType.LogCurveData)]
