@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using RalreVia.Right;
 
 namespace RalreVia.Util
 {
@@ -150,10 +151,10 @@ namespace RalreVia.Util
                 {
                     TransWellTreeItem = firstNode[CategoryId];
                     // An existing folder is given these values again. This is the same state it
-                    // was created with, since 15 equals 0x0F.
+                    // was created with.
                     TransWellTreeItem.nodeType = NodeType.FirstNode;
                     TransWellTreeItem.ProjId = projId;
-                    TransWellTreeItem.ContextMenuId = 15;
+                    TransWellTreeItem.ContextMenuId = (long)TreeItemContextMenuRight.井分类文件夹;
                     TransWellTreeItem.ItemType = typeof(WellTreeItem).Name;
                 }
                 else
@@ -162,7 +163,7 @@ namespace RalreVia.Util
                     {
                         CategoryId = CategoryId,
                         ItemType = typeof(WellTreeItem).Name,
-                        ContextMenuId = 0x0000000F,
+                        ContextMenuId = (long)TreeItemContextMenuRight.井分类文件夹,
                         WellID = int.Parse(objWell.WellId),
                         Name = objWell.WellCategory,
                         nodeType = NodeType.FirstNode,
@@ -182,13 +183,13 @@ namespace RalreVia.Util
                     Icon = IconType.井数据,
                     ProjId = projId,
                     ItemType = typeof(WellTreeItem).Name,
-                    ContextMenuId = 0x0000B7D0
+                    ContextMenuId = (long)TreeItemContextMenuRight.井信息
                 };
                 if (objWell.LogCurves != null && objWell.LogCurves.Count > 0)
                 {
                     WellTreeItem TransTreeItem = new WellTreeItem();
                     TransTreeItem.CategoryId = CategoryId;
-                    TransTreeItem.ContextMenuId = 0;
+                    TransTreeItem.ContextMenuId = (long)TreeItemContextMenuRight.测井数据文件夹;
                     TransTreeItem.Name = "测井数据";
                     TransTreeItem.nodeType = NodeType.ThirdNode;
                     TransTreeItem.Icon = IconType.文件夹;
@@ -206,7 +207,7 @@ namespace RalreVia.Util
                             Name = li.LogCurveName,
                             nodeType = NodeType.ForthNode,
                             Icon = IconType.测井曲线,
-                            ContextMenuId = 0,
+                            ContextMenuId = (long)TreeItemContextMenuRight.测井数据,
                             ItemType = typeof(RalreVia.Item.LogCurveTreeItem).Name,
                             MaxValue = li.maxValue,
                             MinValue = li.minValue,
@@ -221,7 +222,7 @@ namespace RalreVia.Util
                 {
                     WellTreeItem TransTreeItem = new WellTreeItem();
                     TransTreeItem.CategoryId = CategoryId;
-                    TransTreeItem.ContextMenuId = 0;
+                    TransTreeItem.ContextMenuId = (long)TreeItemContextMenuRight.时深数据文件夹;
                     TransTreeItem.Name = "时深数据";
                     TransTreeItem.nodeType = NodeType.ThirdNode;
                     TransTreeItem.Icon = IconType.文件夹;
@@ -237,7 +238,7 @@ namespace RalreVia.Util
                             Name = li.Name,
                             nodeType = NodeType.ForthNode,
                             Icon = IconType.时深曲线,
-                            ContextMenuId = 0,
+                            ContextMenuId = (long)TreeItemContextMenuRight.时深数据,
                             ItemType = typeof(RalreVia.Item.TimeDeptTreeItem).Name
                         });
                     }
@@ -269,7 +270,7 @@ namespace RalreVia.Util
                 nodeType = NodeType.SecodNode,
                 ProjId = projId,
                 WellID = Convert.ToInt32(wi.WellId),
-                ContextMenuId = 0x0000B7D0,
+                ContextMenuId = (long)TreeItemContextMenuRight.井信息,
                 XCoor = wi.WellHeadXCoor,
                 YCoor = wi.WellHeadYCoor,
                 Icon = IconType.井数据,
@@ -290,7 +291,7 @@ namespace RalreVia.Util
                 ProjId = projId,
                 CategoryId = -1,
                 ItemType = typeof(WellTreeItem).Name,
-                ContextMenuId = 0x0000000F
+                ContextMenuId = (long)TreeItemContextMenuRight.井分类文件夹
             };
         }
         /// <summary>
