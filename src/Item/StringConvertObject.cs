@@ -21,12 +21,9 @@ namespace RalreVia.Item
                     ioffset = 1;               
             }
             
-            Color color = Color.FromArgb(255, byte.Parse(colorString.Substring(ioffset, 2), NumberStyles.HexNumber), 
+            return Color.FromArgb(255, byte.Parse(colorString.Substring(ioffset, 2), NumberStyles.HexNumber), 
                 byte.Parse(colorString.Substring(ioffset + 2, 2), NumberStyles.HexNumber), 
                 byte.Parse(colorString.Substring(ioffset + 4, 2), NumberStyles.HexNumber));
-           
-
-            return color;
 
         }
     }

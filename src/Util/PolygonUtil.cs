@@ -41,7 +41,7 @@ namespace RalreVia.Util
         {
             // Takes the fourth '|' field of Tag, then the part after its first '^'; "a|b|c|x^Poly"
             // gives "Poly". Fewer than four fields, or no '^', throws IndexOutOfRangeException.
-            return sti.Tag.ToString().Split(new char[] { '|', })[3].Split(new char[] { '^' })[1];
+            return sti.Tag.Split(new char[] { '|', })[3].Split(new char[] { '^' })[1];
         }
         /// <summary>
         /// 是否在界面上显示

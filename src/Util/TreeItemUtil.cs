@@ -120,8 +120,7 @@ namespace RalreVia.Util
             sti.IconPath = SeisUtil.getImage(sti.Icon);
             if (sti.Children != null && sti.Children.Count > 0)
             {
-                var Children = sti.Children;
-                foreach (var child in Children)
+                foreach (var child in sti.Children)
                 {
                     fillIconIntoItem(child);
                 }
@@ -264,7 +263,7 @@ namespace RalreVia.Util
         /// </summary>
         public static TreeItem getCurrentWellFileTreeItem(WellInfo wi, int projId)
         {
-            var TtreeItemTrans = new WellTreeItem()
+            return new WellTreeItem()
             {
                 Name = wi.WellName,
                 nodeType = NodeType.SecodNode,
@@ -277,7 +276,6 @@ namespace RalreVia.Util
                 ItemType = typeof(WellTreeItem).Name,
                 CategoryId = Convert.ToInt32(wi.WellCategoryId)
             };
-            return TtreeItemTrans;
         }
         /// <summary>
         /// Placeholder category folder with CategoryId -1. Its name carries a fixed count of 1.
