@@ -5,7 +5,7 @@ namespace RalreVia.Util
 {
     public class PolygonFillUtil
     {
-        #region GetHexaFromColor
+        #region GetColorFromHexa
 
         /// <summary>
         /// Expects "#AARRGGBB" with alpha first and the leading character skipped; "#80FF0000"

@@ -145,20 +145,20 @@ namespace RalreVia.Util
                 #region 创建每个工程下面的井节点
                 // Throws FormatException if the category id is not a number.
                 CategoryId = int.Parse(objWell.WellCategoryId);
-                WellTreeItem TransWellTreeItem = null;
+                WellTreeItem categoryTreeItem = null;
                 if (firstNode.ContainsKey(CategoryId))
                 {
-                    TransWellTreeItem = firstNode[CategoryId];
+                    categoryTreeItem = firstNode[CategoryId];
                     // An existing folder is given these values again. This is the same state it
                     // was created with.
-                    TransWellTreeItem.nodeType = NodeType.FirstNode;
-                    TransWellTreeItem.ProjId = projId;
-                    TransWellTreeItem.ContextMenuId = (long)TreeItemContextMenuRight.井分类文件夹;
-                    TransWellTreeItem.ItemType = typeof(WellTreeItem).Name;
+                    categoryTreeItem.nodeType = NodeType.FirstNode;
+                    categoryTreeItem.ProjId = projId;
+                    categoryTreeItem.ContextMenuId = (long)TreeItemContextMenuRight.井分类文件夹;
+                    categoryTreeItem.ItemType = typeof(WellTreeItem).Name;
                 }
                 else
                 {
-                    TransWellTreeItem = new WellTreeItem
+                    categoryTreeItem = new WellTreeItem
                     {
                         CategoryId = CategoryId,
                         ItemType = typeof(WellTreeItem).Name,
@@ -169,7 +169,7 @@ namespace RalreVia.Util
                         Icon = IconType.文件夹,
                         ProjId = projId
                     };
-                    firstNode.Add(CategoryId, TransWellTreeItem);
+                    firstNode.Add(CategoryId, categoryTreeItem);
                 }
                 WellTreeItem wti = new WellTreeItem
                 {
@@ -186,23 +186,23 @@ namespace RalreVia.Util
                 };
                 if (objWell.LogCurves != null && objWell.LogCurves.Count > 0)
                 {
-                    WellTreeItem TransTreeItem = new WellTreeItem();
-                    TransTreeItem.CategoryId = CategoryId;
-                    TransTreeItem.ContextMenuId = (long)TreeItemContextMenuRight.测井数据文件夹;
-                    TransTreeItem.Name = "测井数据";
-                    TransTreeItem.nodeType = NodeType.ThirdNode;
-                    TransTreeItem.Icon = IconType.文件夹;
-                    TransTreeItem.ProjId = projId;
-                    TransTreeItem.Parent = wti;
-                    TransTreeItem.ItemType = typeof(WellTreeItem).Name;
-                    wti.Children.Add(TransTreeItem);
+                    WellTreeItem folderTreeItem = new WellTreeItem();
+                    folderTreeItem.CategoryId = CategoryId;
+                    folderTreeItem.ContextMenuId = (long)TreeItemContextMenuRight.测井数据文件夹;
+                    folderTreeItem.Name = "测井数据";
+                    folderTreeItem.nodeType = NodeType.ThirdNode;
+                    folderTreeItem.Icon = IconType.文件夹;
+                    folderTreeItem.ProjId = projId;
+                    folderTreeItem.Parent = wti;
+                    folderTreeItem.ItemType = typeof(WellTreeItem).Name;
+                    wti.Children.Add(folderTreeItem);
                     foreach (LogInfo li in objWell.LogCurves)
                     {
                         // The Parent set here is overwritten by fillParent if that runs on the
                         // tree later.
-                        TransTreeItem.Children.Add(new RalreVia.Item.LogCurveTreeItem
+                        folderTreeItem.Children.Add(new RalreVia.Item.LogCurveTreeItem
                         {
-                            Parent = TransTreeItem,
+                            Parent = folderTreeItem,
                             Name = li.LogCurveName,
                             nodeType = NodeType.ForthNode,
                             Icon = IconType.测井曲线,
@@ -219,22 +219,22 @@ namespace RalreVia.Util
                 #region 是否包含有时深曲线  如果有需要添加进去
                 if (objWell.TdCurves != null && objWell.TdCurves.Count > 0)
                 {
-                    WellTreeItem TransTreeItem = new WellTreeItem();
-                    TransTreeItem.CategoryId = CategoryId;
-                    TransTreeItem.ContextMenuId = (long)TreeItemContextMenuRight.时深数据文件夹;
-                    TransTreeItem.Name = "时深数据";
-                    TransTreeItem.nodeType = NodeType.ThirdNode;
-                    TransTreeItem.Icon = IconType.文件夹;
-                    TransTreeItem.ProjId = projId;
-                    TransTreeItem.Parent = wti;
-                    TransTreeItem.ItemType = typeof(WellTreeItem).Name;
-                    wti.Children.Add(TransTreeItem);
-                    foreach (TdCurveInfo li in objWell.TdCurves)
+                    WellTreeItem folderTreeItem = new WellTreeItem();
+                    folderTreeItem.CategoryId = CategoryId;
+                    folderTreeItem.ContextMenuId = (long)TreeItemContextMenuRight.时深数据文件夹;
+                    folderTreeItem.Name = "时深数据";
+                    folderTreeItem.nodeType = NodeType.ThirdNode;
+                    folderTreeItem.Icon = IconType.文件夹;
+                    folderTreeItem.ProjId = projId;
+                    folderTreeItem.Parent = wti;
+                    folderTreeItem.ItemType = typeof(WellTreeItem).Name;
+                    wti.Children.Add(folderTreeItem);
+                    foreach (TdCurveInfo tdCurve in objWell.TdCurves)
                     {
-                        TransTreeItem.Children.Add(new RalreVia.Item.TimeDeptTreeItem
+                        folderTreeItem.Children.Add(new RalreVia.Item.TimeDeptTreeItem
                         {
-                            Parent = TransTreeItem,
-                            Name = li.Name,
+                            Parent = folderTreeItem,
+                            Name = tdCurve.Name,
                             nodeType = NodeType.ForthNode,
                             Icon = IconType.时深曲线,
                             ContextMenuId = (long)TreeItemContextMenuRight.时深数据,
@@ -244,8 +244,8 @@ namespace RalreVia.Util
                 }
                 #endregion
                 // The well is linked to its folder only after its own children are built.
-                wti.Parent = TransWellTreeItem;
-                TransWellTreeItem.Children.Add(wti);
+                wti.Parent = categoryTreeItem;
+                categoryTreeItem.Children.Add(wti);
                 #endregion
             }
             // Runs after all wells are added, so the number is the final count of wells in the
